@@ -1,0 +1,12 @@
+namespace VelvaRo
+{
+    using System;
+    using System.Runtime.InteropServices;
+    
+    /// <summary>
+    /// Delegate for wrapping the COM event _IPhotoXEvents::OnTrackPointMouseUp
+    /// </summary>
+    [TypeLibType(((System.Int16)(16)))]
+    [ComVisible(false)]
+    public delegate void _IPhotoXEvents_OnTrackPointMouseUpEventHandler(System.Int32 X, System.Int32 Y);
+}
