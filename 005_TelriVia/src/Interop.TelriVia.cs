@@ -79,4 +79,19 @@ namespace TelriVia
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
 		public virtual extern void Register([MarshalAs(UnmanagedType.BStr)] string Login, [MarshalAs(UnmanagedType.BStr)] string Password);
 	}
+
+	[ComImport, Guid("E1089C38-C050-4151-845B-3F635B611A53"), CoClass(typeof(VideoFileClass))]
+	public interface VideoFile : IVideoFile, _IVideoFileEvents_Event
+	{
+	}
+
+	[ComImport, Guid("640597DF-A1EF-4BEC-B204-41D87BA22495"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface _IVideoFileEvents
+	{
+	}
+
+	[ComVisible(false)]
+	public interface _IVideoFileEvents_Event
+	{
+	}
 }

@@ -169,7 +169,7 @@ namespace BrivaTo {
 			this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer) container;
 		}
 		public void Dispose() {
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

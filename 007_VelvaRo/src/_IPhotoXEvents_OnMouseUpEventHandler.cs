@@ -6,7 +6,6 @@ namespace VelvaRo
     /// <summary>
     /// Delegate for wrapping the COM event _IPhotoXEvents::OnMouseUp
     /// </summary>
-    [TypeLibType(((System.Int16)(16)))]
     [ComVisible(false)]
     public delegate void _IPhotoXEvents_OnMouseUpEventHandler(System.Int32 Button, System.Int32 X, System.Int32 Y);
 }

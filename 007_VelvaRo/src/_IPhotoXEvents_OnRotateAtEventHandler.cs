@@ -6,7 +6,6 @@ namespace VelvaRo
     /// <summary>
     /// Delegate for wrapping the COM event _IPhotoXEvents::OnRotateAt
     /// </summary>
-    [TypeLibType(((System.Int16)(16)))]
     [ComVisible(false)]
     public delegate void _IPhotoXEvents_OnRotateAtEventHandler(System.Int32 Angle);
 }

@@ -7,6 +7,5 @@ namespace VelvaRo
     /// Delegate for wrapping the COM event _IPhotoXEvents::OnTrackPointMouseDown
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((System.Int16)(16)))]
     public delegate void _IPhotoXEvents_OnTrackPointMouseDownEventHandler(System.Int32 X, System.Int32 Y);
 }

@@ -1087,8 +1087,8 @@ namespace GalvoRo
         
         public void Dispose()
         {
-            // This runs the cleanup in Finalize directly.
-            this.Finalize();
+            // This runs the cleanup in Finalize through reflection.
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Once cleanup has run, this keeps the garbage collector from calling the finalizer a
             // second time.
             System.GC.SuppressFinalize(this);

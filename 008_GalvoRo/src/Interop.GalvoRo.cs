@@ -71,4 +71,16 @@ namespace GalvoRo
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         void GetFrameData(out byte DataBuffer, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref uint BufferSize);
     }
+    
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("4EC99B37-D2DB-47FD-8AE0-18CD421DC98B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PRIRORIOViewerClass))]
+    public interface PRIRORIOViewer : IRVKViewer, _IRVKViewerEvents_Event
+    {
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _IRVKViewerEvents_Event
+    {
+    }
 }

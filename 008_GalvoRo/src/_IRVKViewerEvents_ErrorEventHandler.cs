@@ -7,6 +7,5 @@ namespace GalvoRo
     /// CancelDisplay are written back to the component after the handler returns.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IRVKViewerEvents_ErrorEventHandler([System.Runtime.InteropServices.In()] short Number, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Description, [System.Runtime.InteropServices.In()] int SCode, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Source, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string HelpFile, [System.Runtime.InteropServices.In()] int HelpContext, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool CancelDisplay);
 }

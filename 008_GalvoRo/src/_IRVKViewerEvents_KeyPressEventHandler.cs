@@ -6,6 +6,5 @@ namespace GalvoRo
     /// KeyAscii is by reference, so a handler may replace or clear the key.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IRVKViewerEvents_KeyPressEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref short KeyAscii);
 }

@@ -6,6 +6,5 @@ namespace GalvoRo
     /// Managed signature for LeaveFullScreen, which is hidden from COM.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IRVKViewerEvents_LeaveFullScreenEventHandler();
 }

@@ -7,6 +7,5 @@ namespace GalvoRo
     /// values.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IRVKViewerEvents_StatusChangedEventHandler([System.Runtime.InteropServices.In()] GalvoRo.StatusCodeEnum StatusCode, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string StatusText);
 }
