@@ -354,5 +354,215 @@ namespace VelvaRo {
         
         [System.Runtime.InteropServices.DispIdAttribute(162)]
         void StopFolderScanning();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        int JpegQuality { [System.Runtime.InteropServices.DispIdAttribute(28)] get; [System.Runtime.InteropServices.DispIdAttribute(28)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        double Zoom { [System.Runtime.InteropServices.DispIdAttribute(36)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        int PaintStatus { [System.Runtime.InteropServices.DispIdAttribute(45)] get; [System.Runtime.InteropServices.DispIdAttribute(45)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        int PenWidth { [System.Runtime.InteropServices.DispIdAttribute(46)] get; [System.Runtime.InteropServices.DispIdAttribute(46)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(47)]
+        int PenStyle { [System.Runtime.InteropServices.DispIdAttribute(47)] get; [System.Runtime.InteropServices.DispIdAttribute(47)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint PenColor { [System.Runtime.InteropServices.DispIdAttribute(48)] get; [System.Runtime.InteropServices.DispIdAttribute(48)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        byte PenTransparency { [System.Runtime.InteropServices.DispIdAttribute(50)] get; [System.Runtime.InteropServices.DispIdAttribute(50)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(53)]
+        string TextureFileName { [System.Runtime.InteropServices.DispIdAttribute(53)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispIdAttribute(53)] [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(54)]
+        byte BrushTransparency { [System.Runtime.InteropServices.DispIdAttribute(54)] get; [System.Runtime.InteropServices.DispIdAttribute(54)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(57)]
+        int FontCount { [System.Runtime.InteropServices.DispIdAttribute(57)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(58)]
+        int FontIndex { [System.Runtime.InteropServices.DispIdAttribute(58)] get; [System.Runtime.InteropServices.DispIdAttribute(58)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(59)]
+        string FontName { [System.Runtime.InteropServices.DispIdAttribute(59)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(78)]
+        bool ScrollWindowVisible { [System.Runtime.InteropServices.DispIdAttribute(78)] get; [System.Runtime.InteropServices.DispIdAttribute(78)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(79)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ScrollWindowColor { [System.Runtime.InteropServices.DispIdAttribute(79)] get; [System.Runtime.InteropServices.DispIdAttribute(79)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(80)]
+        int BrushStyle { [System.Runtime.InteropServices.DispIdAttribute(80)] get; [System.Runtime.InteropServices.DispIdAttribute(80)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(81)]
+        int BrushHatchStyle { [System.Runtime.InteropServices.DispIdAttribute(81)] get; [System.Runtime.InteropServices.DispIdAttribute(81)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(82)]
+        int BrushTextureStyle { [System.Runtime.InteropServices.DispIdAttribute(82)] get; [System.Runtime.InteropServices.DispIdAttribute(82)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(83)]
+        int BrushGradientStyle { [System.Runtime.InteropServices.DispIdAttribute(83)] get; [System.Runtime.InteropServices.DispIdAttribute(83)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(89)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BitmapBackColor { [System.Runtime.InteropServices.DispIdAttribute(89)] get; [System.Runtime.InteropServices.DispIdAttribute(89)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(90)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint FrameColor { [System.Runtime.InteropServices.DispIdAttribute(90)] get; [System.Runtime.InteropServices.DispIdAttribute(90)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(91)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BackColor1 { [System.Runtime.InteropServices.DispIdAttribute(91)] get; [System.Runtime.InteropServices.DispIdAttribute(91)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(92)]
+        int SprayRadius { [System.Runtime.InteropServices.DispIdAttribute(92)] get; [System.Runtime.InteropServices.DispIdAttribute(92)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(93)]
+        int ToolBrushSize { [System.Runtime.InteropServices.DispIdAttribute(93)] get; [System.Runtime.InteropServices.DispIdAttribute(93)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(94)]
+        int ToolBrushStyle { [System.Runtime.InteropServices.DispIdAttribute(94)] get; [System.Runtime.InteropServices.DispIdAttribute(94)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(95)]
+        int EraserSize { [System.Runtime.InteropServices.DispIdAttribute(95)] get; [System.Runtime.InteropServices.DispIdAttribute(95)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(96)]
+        int ImageStyle { [System.Runtime.InteropServices.DispIdAttribute(96)] get; [System.Runtime.InteropServices.DispIdAttribute(96)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(97)]
+        byte ImageTransparency1 { [System.Runtime.InteropServices.DispIdAttribute(97)] get; [System.Runtime.InteropServices.DispIdAttribute(97)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(98)]
+        byte ImageTransparency2 { [System.Runtime.InteropServices.DispIdAttribute(98)] get; [System.Runtime.InteropServices.DispIdAttribute(98)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(100)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ImageMaskColor { [System.Runtime.InteropServices.DispIdAttribute(100)] get; [System.Runtime.InteropServices.DispIdAttribute(100)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(101)]
+        bool UseImageMaskColor { [System.Runtime.InteropServices.DispIdAttribute(101)] get; [System.Runtime.InteropServices.DispIdAttribute(101)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(102)]
+        bool Modified { [System.Runtime.InteropServices.DispIdAttribute(102)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(103)]
+        bool IsClipboardAvailable { [System.Runtime.InteropServices.DispIdAttribute(103)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(104)]
+        bool IsEmpty { [System.Runtime.InteropServices.DispIdAttribute(104)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(105)]
+        int ImageWidth { [System.Runtime.InteropServices.DispIdAttribute(105)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(106)]
+        int ImageHeight { [System.Runtime.InteropServices.DispIdAttribute(106)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(107)]
+        bool UndoEnable { [System.Runtime.InteropServices.DispIdAttribute(107)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(108)]
+        bool RedoEnable { [System.Runtime.InteropServices.DispIdAttribute(108)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(109)]
+        bool CopyCutAvailable { [System.Runtime.InteropServices.DispIdAttribute(109)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(111)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BrushColor1 { [System.Runtime.InteropServices.DispIdAttribute(111)] get; [System.Runtime.InteropServices.DispIdAttribute(111)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(112)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BrushColor2 { [System.Runtime.InteropServices.DispIdAttribute(112)] get; [System.Runtime.InteropServices.DispIdAttribute(112)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(113)]
+        bool FontStyleItalic { [System.Runtime.InteropServices.DispIdAttribute(113)] get; [System.Runtime.InteropServices.DispIdAttribute(113)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(114)]
+        bool FontStyleBold { [System.Runtime.InteropServices.DispIdAttribute(114)] get; [System.Runtime.InteropServices.DispIdAttribute(114)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(115)]
+        bool FontStyleUnderline { [System.Runtime.InteropServices.DispIdAttribute(115)] get; [System.Runtime.InteropServices.DispIdAttribute(115)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(116)]
+        bool FontStyleStrikeout { [System.Runtime.InteropServices.DispIdAttribute(116)] get; [System.Runtime.InteropServices.DispIdAttribute(116)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(117)]
+        byte FontSize { [System.Runtime.InteropServices.DispIdAttribute(117)] get; [System.Runtime.InteropServices.DispIdAttribute(117)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(120)]
+        int RotateMode { [System.Runtime.InteropServices.DispIdAttribute(120)] get; [System.Runtime.InteropServices.DispIdAttribute(120)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(124)]
+        bool AutoResize { [System.Runtime.InteropServices.DispIdAttribute(124)] get; [System.Runtime.InteropServices.DispIdAttribute(124)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(125)]
+        bool ShowBorder { [System.Runtime.InteropServices.DispIdAttribute(125)] get; [System.Runtime.InteropServices.DispIdAttribute(125)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(127)]
+        string ExifDeviceName { [System.Runtime.InteropServices.DispIdAttribute(127)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(128)]
+        string ExifDeviceModel { [System.Runtime.InteropServices.DispIdAttribute(128)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(129)]
+        string ExifOriginalDT { [System.Runtime.InteropServices.DispIdAttribute(129)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(130)]
+        string ExifImageTitle { [System.Runtime.InteropServices.DispIdAttribute(130)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispIdAttribute(130)] [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(131)]
+        string ExifAutor { [System.Runtime.InteropServices.DispIdAttribute(131)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispIdAttribute(131)] [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(132)]
+        string ExifImageDescription { [System.Runtime.InteropServices.DispIdAttribute(132)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispIdAttribute(132)] [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(133)]
+        int ExifXResolution { [System.Runtime.InteropServices.DispIdAttribute(133)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(134)]
+        int ExifYResolution { [System.Runtime.InteropServices.DispIdAttribute(134)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(135)]
+        int ExifTypeResolution { [System.Runtime.InteropServices.DispIdAttribute(135)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(139)]
+        string ExifCopyright { [System.Runtime.InteropServices.DispIdAttribute(139)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispIdAttribute(139)] [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(140)]
+        int FramesCount { [System.Runtime.InteropServices.DispIdAttribute(140)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(141)]
+        int FrameDelay { [System.Runtime.InteropServices.DispIdAttribute(141)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(142)]
+        int CurFrame { [System.Runtime.InteropServices.DispIdAttribute(142)] get; [System.Runtime.InteropServices.DispIdAttribute(142)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(143)]
+        bool Play { [System.Runtime.InteropServices.DispIdAttribute(143)] get; [System.Runtime.InteropServices.DispIdAttribute(143)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(147)]
+        int Handle { [System.Runtime.InteropServices.DispIdAttribute(147)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(148)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")]
+        stdole.IPictureDisp Picture { [System.Runtime.InteropServices.DispIdAttribute(148)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; [System.Runtime.InteropServices.DispIdAttribute(148)] [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(153)]
+        int videoFramesCount { [System.Runtime.InteropServices.DispIdAttribute(153)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(154)]
+        double videoFrameRate { [System.Runtime.InteropServices.DispIdAttribute(154)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(161)]
+        bool ShowDetails { [System.Runtime.InteropServices.DispIdAttribute(161)] get; [System.Runtime.InteropServices.DispIdAttribute(161)] set; }
     }
 }
