@@ -113,6 +113,17 @@ namespace TelneLio
 		private System.Windows.Forms.RadioButton radioButtonAVI;
 		private System.Windows.Forms.RadioButton radioButtonWMV;
 
+		public Form1()
+		{
+			m_register = new CRegister();
+			m_MySettings = new MySettings();
+			m_TimeSpan = new TimeSpan( 0, 5, 0 );
+			m_bForward = true;
+			InitializeComponent();
+			m_Port = m_MySettings.Port;
+			numericUpDown2.Value = m_Port;
+		}
+
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
