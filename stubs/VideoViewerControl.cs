@@ -58,7 +58,7 @@ namespace Stubs
 				short number = (short)( bAccess ? 75 : 321 );
 				bool cancelDisplay = false;
 				foreach( _IRVKViewerEvents sink in m_cp.Sinks )
-					sink.Error( number, ref description, unchecked((int)0x800A0000) | number, "PRIRORIOViewer", "", 0, ref cancelDisplay );
+					sink.Error( number, ref description, unchecked((int)0x800A0000) | (ushort)number, "PRIRORIOViewer", "", 0, ref cancelDisplay );
 				return;
 			}
 			foreach( _IRVKViewerEvents sink in m_cp.Sinks )
