@@ -38,14 +38,7 @@ namespace Stubs
 			RaiseStatus( StatusCodeEnum.Opening );
 			try
 			{
-				byte[] data;
-				using( FileStream stream = new FileStream( URL, FileMode.Open, FileAccess.Read ) )
-				{
-					data = new byte[stream.Length];
-					for( int n=0; n<data.Length; )
-						n += stream.Read( data, n, data.Length - n );
-				}
-				m_frames = SplitFrames( data );
+				m_frames = SplitFrames( File.ReadAllBytes( URL ) );
 				m_nFrame = 0;
 				ShowFrame();
 			}
