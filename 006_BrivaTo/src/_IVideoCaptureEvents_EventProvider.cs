@@ -45,7 +45,7 @@ namespace BrivaTo {
 		public void remove_OnEnableControls(_IVideoCaptureEvents_OnEnableControlsEventHandler handler) {
 			Monitor.Enter(this);
 			try {
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					while (true) {
@@ -94,7 +94,7 @@ namespace BrivaTo {
 		public void remove_OnCaptureDeviceIsDetected(_IVideoCaptureEvents_OnCaptureDeviceIsDetectedEventHandler handler) {
 			Monitor.Enter(this);
 			try {
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					while (true) {
@@ -138,7 +138,7 @@ namespace BrivaTo {
 		public void remove_OnMotionDetected(_IVideoCaptureEvents_OnMotionDetectedEventHandler handler) {
 			Monitor.Enter(this);
 			try {
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				if (0 < count) {
 					while (true) {

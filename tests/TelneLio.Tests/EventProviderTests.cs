@@ -1,0 +1,18 @@
+using Xunit;
+
+namespace TelneLio.Tests
+{
+	// The event providers of the three components, over the stand-in controls: removing a handler
+	// before any was added changes nothing.
+	public class EventProviderTests
+	{
+		[Fact]
+		public void VideoCaptureRemoveBeforeAnyAddChangesNothing()
+		{
+			BrivaTo._IVideoCaptureEvents_EventProvider provider = new BrivaTo._IVideoCaptureEvents_EventProvider( new Stubs.VideoCaptureControl() );
+			Assert.Null( Record.Exception( () => provider.remove_OnEnableControls( delegate( bool enable ) {} ) ) );
+			Assert.Null( Record.Exception( () => provider.remove_OnCaptureDeviceIsDetected( delegate {} ) ) );
+			Assert.Null( Record.Exception( () => provider.remove_OnMotionDetected( delegate( bool motion ) {} ) ) );
+		}
+	}
+}
