@@ -68,7 +68,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     // The null check skips sinks created for other events. Delegate Equals
                     // compares target and method, so a new delegate built from the same method and
@@ -124,7 +124,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnDblClickDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnDblClickDelegate.Equals(_IPhotoXEvents_OnDblClickEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -164,7 +164,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnMouseMoveDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnMouseMoveDelegate.Equals(_IPhotoXEvents_OnMouseMoveEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -205,7 +205,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnMouseUpDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnMouseUpDelegate.Equals(_IPhotoXEvents_OnMouseUpEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -245,7 +245,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnMouseDownDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnMouseDownDelegate.Equals(_IPhotoXEvents_OnMouseDownEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -285,7 +285,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnRotateAtDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnRotateAtDelegate.Equals(_IPhotoXEvents_OnRotateAtEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -325,7 +325,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnStopPlaybackDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnStopPlaybackDelegate.Equals(_IPhotoXEvents_OnStopPlaybackEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -365,7 +365,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnHitCloseScrollWindowDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnHitCloseScrollWindowDelegate.Equals(_IPhotoXEvents_OnHitCloseScrollWindowEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -405,7 +405,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnHitCancelRotateDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnHitCancelRotateDelegate.Equals(_IPhotoXEvents_OnHitCancelRotateEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -445,7 +445,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnHitApplyRotateDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnHitApplyRotateDelegate.Equals(_IPhotoXEvents_OnHitApplyRotateEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -485,7 +485,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnTrackPointMouseUpDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnTrackPointMouseUpDelegate.Equals(_IPhotoXEvents_OnTrackPointMouseUpEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -525,7 +525,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnTrackPointMouseMoveDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnTrackPointMouseMoveDelegate.Equals(_IPhotoXEvents_OnTrackPointMouseMoveEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -565,7 +565,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnTrackPointMouseDownDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnTrackPointMouseDownDelegate.Equals(_IPhotoXEvents_OnTrackPointMouseDownEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
@@ -605,7 +605,7 @@ namespace VelvaRo {
             _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
             lock(this) {
                 i = 0;
-                for (; i < this.m_aEventSinkHelpers.Count; i++) {
+                for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
                     _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     if ((_IPhotoXEvents_SinkHelper.m_OnDropFileDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnDropFileDelegate.Equals(_IPhotoXEvents_OnDropFileEvent)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);

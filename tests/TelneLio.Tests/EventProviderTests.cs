@@ -14,5 +14,12 @@ namespace TelneLio.Tests
 			Assert.Null( Record.Exception( () => provider.remove_OnCaptureDeviceIsDetected( delegate {} ) ) );
 			Assert.Null( Record.Exception( () => provider.remove_OnMotionDetected( delegate( bool motion ) {} ) ) );
 		}
+
+		[Fact]
+		public void PhotoXRemoveBeforeAnyAddChangesNothing()
+		{
+			VelvaRo._IPhotoXEvents_EventProvider provider = new VelvaRo._IPhotoXEvents_EventProvider( new Stubs.PhotoXControl() );
+			Assert.Null( Record.Exception( () => provider.remove_OnChangeFolderIndex( delegate( int index, int count, string fileName ) {} ) ) );
+		}
 	}
 }
