@@ -111,7 +111,7 @@ namespace GalvoRo
                 {
                     // The count is read once, before anything changes. The release test below
                     // depends on that earlier value.
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -192,7 +192,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -253,7 +253,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -314,7 +314,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -375,7 +375,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -436,7 +436,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -497,7 +497,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -558,7 +558,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -619,7 +619,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -680,7 +680,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -741,7 +741,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -802,7 +802,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -863,7 +863,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -924,7 +924,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -985,7 +985,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 
@@ -1046,7 +1046,7 @@ namespace GalvoRo
                 System.Threading.Monitor.Enter(this);
                 try
                 {
-                    int eventSinkCount = this.m_aEventSinkHelpers.Count;
+                    int eventSinkCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                     int index = 0;
                     for (
                     ; (index < eventSinkCount); 

@@ -21,5 +21,12 @@ namespace TelneLio.Tests
 			VelvaRo._IPhotoXEvents_EventProvider provider = new VelvaRo._IPhotoXEvents_EventProvider( new Stubs.PhotoXControl() );
 			Assert.Null( Record.Exception( () => provider.remove_OnChangeFolderIndex( delegate( int index, int count, string fileName ) {} ) ) );
 		}
+
+		[Fact]
+		public void VideoViewerRemoveBeforeAnyAddChangesNothing()
+		{
+			GalvoRo._IRVKViewerEvents_EventProvider provider = new GalvoRo._IRVKViewerEvents_EventProvider( new Stubs.VideoViewerControl() );
+			Assert.Null( Record.Exception( () => provider.Complete -= delegate {} ) );
+		}
 	}
 }
