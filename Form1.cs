@@ -1678,11 +1678,11 @@ namespace TelneLio
 			if( bRead )
 			{
 				axVideoCapture1.JpegQuality = m_MySettings.JpegQuality;
-				numericImageSeq.Value = (decimal)m_MySettings.TimeInterval;
-				numericUpDown1.Value = (decimal)m_MySettings.Tolerance;
+				numericImageSeq.Value = m_MySettings.TimeInterval;
+				numericUpDown1.Value = m_MySettings.Tolerance;
 				checkBox1.Checked = m_MySettings.CaptureWhenMotionIsDetected;
-				numericUpDown2.Value = (decimal)m_MySettings.Port;
-				checkBoxDateTime.Checked = m_MySettings.DateTime;
+				numericUpDown2.Value = m_MySettings.Port;
+				checkBoxDateTime.Checked = m_MySettings.ShowDateTime;
 				axVideoCapture1.CapWindowBackColor = m_MySettings.CaptureBackColor;
 				panelBackColor.BackColor = m_MySettings.CaptureBackColor;
 			}
@@ -1794,7 +1794,7 @@ namespace TelneLio
 		private void checkBoxDateTime_CheckedChanged(object sender, System.EventArgs e)
 		{
 			axVideoCapture1.ShowDateTime = checkBoxDateTime.Checked;
-			m_MySettings.DateTime = checkBoxDateTime.Checked;
+			m_MySettings.ShowDateTime = checkBoxDateTime.Checked;
 		}
 
 		private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
@@ -2197,8 +2197,7 @@ namespace TelneLio
 
 		private void timer2_Tick(object sender, System.EventArgs e)
 		{
-			DateTime now = DateTime.Now;
-			TimeSpan timeSpan = now - m_StartTime;
+			TimeSpan timeSpan = DateTime.Now - m_StartTime;
 			String sHour = timeSpan.Hours.ToString();
 			String sMinute = timeSpan.Minutes > 9 ? timeSpan.Minutes.ToString() : "0" + timeSpan.Minutes.ToString();
 			String sSecond = timeSpan.Seconds > 9 ? timeSpan.Seconds.ToString() : "0" + timeSpan.Seconds.ToString();

@@ -15,7 +15,7 @@ namespace TelneLio
             get { return m_VideoFormat; }
             set { m_VideoFormat = value; }
         }
-        internal bool DateTime
+        internal bool ShowDateTime
         {
             get { return m_DateTime; }
             set { m_DateTime = value; }
