@@ -27,31 +27,31 @@ namespace VelvaRo {
 		public _IPhotoXEvents_OnTrackPointMouseMoveEventHandler m_OnTrackPointMouseMoveDelegate;
 		public _IPhotoXEvents_OnTrackPointMouseDownEventHandler m_OnTrackPointMouseDownDelegate;
 		public _IPhotoXEvents_OnDropFileEventHandler m_OnDropFileDelegate;
-		public void OnChangeFolderIndex(int x, int y, string z)
+		public void OnChangeFolderIndex(int index, int count, string fileName)
 		{
 			// Every relay checks for null first, so an event with no subscriber returns at once
 			// instead of raising a NullReferenceException.
-			if (m_OnChangeFolderIndexDelegate != null) m_OnChangeFolderIndexDelegate(x, y, z);
+			if (m_OnChangeFolderIndexDelegate != null) m_OnChangeFolderIndexDelegate(index, count, fileName);
 		}
-		public void OnDblClick(int x, int y, int z)
+		public void OnDblClick(int button, int x, int y)
 		{
-			if (m_OnDblClickDelegate != null) m_OnDblClickDelegate(x, y, z);
+			if (m_OnDblClickDelegate != null) m_OnDblClickDelegate(button, x, y);
 		}
-		public void OnMouseMove(int x, int y, int z)
+		public void OnMouseMove(int button, int x, int y)
 		{
-			if (m_OnMouseMoveDelegate != null) m_OnMouseMoveDelegate(x, y, z);
+			if (m_OnMouseMoveDelegate != null) m_OnMouseMoveDelegate(button, x, y);
 		}
-		public void OnMouseUp(int x, int y, int z)
+		public void OnMouseUp(int button, int x, int y)
 		{
-			if (m_OnMouseUpDelegate != null) m_OnMouseUpDelegate(x, y, z);
+			if (m_OnMouseUpDelegate != null) m_OnMouseUpDelegate(button, x, y);
 		}
-		public void OnMouseDown(int x, int y, int z)
+		public void OnMouseDown(int button, int x, int y)
 		{
-			if (m_OnMouseDownDelegate != null) m_OnMouseDownDelegate(x, y, z);
+			if (m_OnMouseDownDelegate != null) m_OnMouseDownDelegate(button, x, y);
 		}
-		public void OnRotateAt(int x)
+		public void OnRotateAt(int angle)
 		{
-			if (m_OnRotateAtDelegate != null) m_OnRotateAtDelegate(x);
+			if (m_OnRotateAtDelegate != null) m_OnRotateAtDelegate(angle);
 		}
 		public void OnStopPlayback()
 		{
@@ -81,9 +81,9 @@ namespace VelvaRo {
 		{
 			if (m_OnTrackPointMouseDownDelegate != null) m_OnTrackPointMouseDownDelegate(x, y);
 		}
-		public void OnDropFile(string x)
+		public void OnDropFile(string fileName)
 		{
-			if (m_OnDropFileDelegate != null) m_OnDropFileDelegate(x);
+			if (m_OnDropFileDelegate != null) m_OnDropFileDelegate(fileName);
 		}
 		/// <summary>
 		/// Internal, so only this assembly creates sinks; every handler starts null, so no event is
