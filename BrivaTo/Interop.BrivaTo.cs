@@ -11,7 +11,7 @@ namespace BrivaTo
     /// to a different member of the component.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("BDB13542-5849-4493-8B3E-1371C30E374F")]
     public interface IVideoCapture
     {
@@ -233,7 +233,7 @@ namespace BrivaTo
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BrivaTo._IVideoCaptureEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("84985BC1-BCB3-45E6-9ECF-DC006ACCC1CF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class VideoCaptureClass : IVideoCapture, VideoCapture, _IVideoCaptureEvents_Event
     {
         
@@ -365,7 +365,7 @@ namespace BrivaTo
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("81FF70E3-AFDD-4618-98AE-A0FF67BBF95C")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _IVideoCaptureEvents
     {
         
@@ -455,7 +455,7 @@ namespace BrivaTo
         /// <summary>
         ///OnEnableControls event
         ///</summary>
-        public void OnEnableControls(bool a)
+        public void OnEnableControls(bool enable)
         {
             // The null check matters because the component may fire events that have no
             // subscriber. Calling a null delegate would throw a NullReferenceException back into
@@ -464,7 +464,7 @@ namespace BrivaTo
             {
                 // The handler runs synchronously on whichever thread the component raised the
                 // event from. An exception thrown here goes back across the COM boundary.
-                this.m_OnEnableControlsDelegate(a);
+                this.m_OnEnableControlsDelegate(enable);
             }
         }
         
@@ -485,15 +485,13 @@ namespace BrivaTo
         /// <summary>
         ///OnMotion event ("Motion" - true when motion detected)
         ///</summary>
-        public void OnMotionDetected(bool a)
+        public void OnMotionDetected(bool motion)
         {
-            // A snapshot of the field is not taken, so a handler removed on another thread between
-            // the check and the call could leave the delegate null.
             if ((this.m_OnMotionDetectedDelegate != null))
             {
                 // The bool is true when motion is detected, according to the interface comment,
                 // and is passed on as is.
-                this.m_OnMotionDetectedDelegate(a);
+                this.m_OnMotionDetectedDelegate(motion);
             }
         }
     }
