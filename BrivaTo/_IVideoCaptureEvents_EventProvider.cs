@@ -13,9 +13,9 @@ namespace BrivaTo {
 			UCOMIConnectionPoint pCP = null;
 			// FindConnectionPoint uses this GUID to select the component's outgoing event
 			// interface.
-			Guid g = new Guid("81ff70e3-afdd-4618-98ae-a0ff67bbf95c");
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-			this.m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+			Guid eventsGuid = new Guid("81ff70e3-afdd-4618-98ae-a0ff67bbf95c");
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
+			this.m_ConnectionPoint = pCP;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		public void add_OnEnableControls(_IVideoCaptureEvents_OnEnableControlsEventHandler handler) {

@@ -38,7 +38,7 @@ namespace GalvoRo
             // This is the interface ID of the outgoing event interface that the container is asked
             // for. Changing these bytes asks for a different connection point, and the sinks
             // advised to it must match that interface.
-            System.Guid TempGUID = new System.Guid(new byte[] {
+            System.Guid eventsGuid = new System.Guid(new byte[] {
                         233,
                         214,
                         122,
@@ -58,8 +58,8 @@ namespace GalvoRo
             // If the container has no connection point for this ID, the call throws before either
             // field is assigned. The add that triggered Init then fails, and the provider stays
             // unconnected.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
+            this.m_ConnectionPoint = pCP;
             // A fresh list replaces the null left behind when the last handler was removed, so no
             // helpers survive a release.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

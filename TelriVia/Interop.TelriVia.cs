@@ -26,7 +26,7 @@ namespace TelriVia
 			this.m_ConnectionPointContainer.FindConnectionPoint(
 				ref eventsGuid,
 				out pCP);
-			this.m_ConnectionPoint = (UCOMIConnectionPoint) pCP;
+			this.m_ConnectionPoint = pCP;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public _IVideoFileEvents_EventProvider(object RCWObj)

@@ -23,14 +23,14 @@ namespace VelvaRo {
         /// runs under the caller's lock, and only when no connection point is held.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp;
+            System.Runtime.InteropServices.UCOMIConnectionPoint pCP;
             // The interface identifier of the outgoing event interface. The container is asked for
             // exactly this interface, so these bytes must match what the control exposes.
-            System.Guid g = new System.Guid(new byte[16] { 0x68, 0xeb, 0x3a, 0x49, 0xb3, 0xe1, 0x1b, 0x47, 0x92, 0x36, 0x6b, 0x76, 0xec, 0x64, 0x8a, 0x08 });
+            System.Guid eventsGuid = new System.Guid(new byte[16] { 0x68, 0xeb, 0x3a, 0x49, 0xb3, 0xe1, 0x1b, 0x47, 0x92, 0x36, 0x6b, 0x76, 0xec, 0x64, 0x8a, 0x08 });
             // FindConnectionPoint takes the identifier by reference, which is why it is held in a
             // local rather than passed inline.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint) tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -38,24 +38,24 @@ namespace VelvaRo {
         /// Each call advises a new sink, even for a delegate already added. Adding the same handler
         /// twice means it runs twice per event, and it takes two removes to detach it.
         /// </summary>
-        public void add_OnChangeFolderIndex(_IPhotoXEvents_OnChangeFolderIndexEventHandler _IPhotoXEvents_OnChangeFolderIndexEvent) {
+        public void add_OnChangeFolderIndex(_IPhotoXEvents_OnChangeFolderIndexEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             // Add and remove for every event lock on this instance. The lazy Init, the Advise and
             // the list update therefore happen as one step with respect to other threads.
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
+                helper = new _IPhotoXEvents_SinkHelper();
                 // Advise comes before the sink is put in the list. If it throws, the sink is never
                 // listed and no cookie has to be undone.
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is the only handle the connection point accepts in Unadvise, so the
                 // sink keeps it for the matching remove.
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
+                helper.m_dwCookie = cookie;
                 // The sink fills only this event's delegate field. The other fields stay null, so
                 // this sink is matched only by this event's remove.
-                _IPhotoXEvents_SinkHelper.m_OnChangeFolderIndexDelegate = _IPhotoXEvents_OnChangeFolderIndexEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper.m_OnChangeFolderIndexDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -63,21 +63,21 @@ namespace VelvaRo {
         /// Detaches the first sink whose delegate for this event equals the given handler. If
         /// nothing matches, nothing changes.
         /// </summary>
-        public void remove_OnChangeFolderIndex(_IPhotoXEvents_OnChangeFolderIndexEventHandler _IPhotoXEvents_OnChangeFolderIndexEvent) {
+        public void remove_OnChangeFolderIndex(_IPhotoXEvents_OnChangeFolderIndexEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
                     // The null check skips sinks created for other events. Delegate Equals
                     // compares target and method, so a new delegate built from the same method and
                     // object still matches the one that was added.
-                    if ((_IPhotoXEvents_SinkHelper.m_OnChangeFolderIndexDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnChangeFolderIndexDelegate.Equals(_IPhotoXEvents_OnChangeFolderIndexEvent)) {
+                    if ((helper.m_OnChangeFolderIndexDelegate != null) && helper.m_OnChangeFolderIndexDelegate.Equals(handler)) {
                         // The sink leaves the list before Unadvise, so it is gone from the list
                         // even if Unadvise throws.
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         // When the last sink of any event goes, the whole connection is torn down.
                         // A later add will find the connection point again through Init.
                         if (this.m_aEventSinkHelpers.Count == 0) {
@@ -102,16 +102,16 @@ namespace VelvaRo {
         /// Same pattern as the folder-index add: a new sink and a new connection for each handler,
         /// stored under the lock.
         /// </summary>
-        public void add_OnDblClick(_IPhotoXEvents_OnDblClickEventHandler _IPhotoXEvents_OnDblClickEvent) {
+        public void add_OnDblClick(_IPhotoXEvents_OnDblClickEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnDblClickDelegate = _IPhotoXEvents_OnDblClickEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnDblClickDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -119,16 +119,16 @@ namespace VelvaRo {
         /// Same pattern as the folder-index remove: the first matching double-click handler is
         /// unadvised, and the connection is released when no sinks are left.
         /// </summary>
-        public void remove_OnDblClick(_IPhotoXEvents_OnDblClickEventHandler _IPhotoXEvents_OnDblClickEvent) {
+        public void remove_OnDblClick(_IPhotoXEvents_OnDblClickEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnDblClickDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnDblClickDelegate.Equals(_IPhotoXEvents_OnDblClickEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnDblClickDelegate != null) && helper.m_OnDblClickDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -143,32 +143,32 @@ namespace VelvaRo {
         /// <summary>
         /// Mouse-move handlers get their own sink and connection each, like the other events.
         /// </summary>
-        public void add_OnMouseMove(_IPhotoXEvents_OnMouseMoveEventHandler _IPhotoXEvents_OnMouseMoveEvent) {
+        public void add_OnMouseMove(_IPhotoXEvents_OnMouseMoveEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnMouseMoveDelegate = _IPhotoXEvents_OnMouseMoveEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnMouseMoveDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Only sinks whose mouse-move delegate is set can match here.
         /// </summary>
-        public void remove_OnMouseMove(_IPhotoXEvents_OnMouseMoveEventHandler _IPhotoXEvents_OnMouseMoveEvent) {
+        public void remove_OnMouseMove(_IPhotoXEvents_OnMouseMoveEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnMouseMoveDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnMouseMoveDelegate.Equals(_IPhotoXEvents_OnMouseMoveEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnMouseMoveDelegate != null) && helper.m_OnMouseMoveDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -183,16 +183,16 @@ namespace VelvaRo {
         /// <summary>
         /// Mouse-up handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnMouseUp(_IPhotoXEvents_OnMouseUpEventHandler _IPhotoXEvents_OnMouseUpEvent) {
+        public void add_OnMouseUp(_IPhotoXEvents_OnMouseUpEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnMouseUpDelegate = _IPhotoXEvents_OnMouseUpEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnMouseUpDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -200,16 +200,16 @@ namespace VelvaRo {
         /// Detaches one matching mouse-up handler, and releases the connection if it was the last
         /// sink of any event.
         /// </summary>
-        public void remove_OnMouseUp(_IPhotoXEvents_OnMouseUpEventHandler _IPhotoXEvents_OnMouseUpEvent) {
+        public void remove_OnMouseUp(_IPhotoXEvents_OnMouseUpEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnMouseUpDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnMouseUpDelegate.Equals(_IPhotoXEvents_OnMouseUpEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnMouseUpDelegate != null) && helper.m_OnMouseUpDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -224,32 +224,32 @@ namespace VelvaRo {
         /// <summary>
         /// Mouse-down handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnMouseDown(_IPhotoXEvents_OnMouseDownEventHandler _IPhotoXEvents_OnMouseDownEvent) {
+        public void add_OnMouseDown(_IPhotoXEvents_OnMouseDownEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnMouseDownDelegate = _IPhotoXEvents_OnMouseDownEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnMouseDownDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching mouse-down handler.
         /// </summary>
-        public void remove_OnMouseDown(_IPhotoXEvents_OnMouseDownEventHandler _IPhotoXEvents_OnMouseDownEvent) {
+        public void remove_OnMouseDown(_IPhotoXEvents_OnMouseDownEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnMouseDownDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnMouseDownDelegate.Equals(_IPhotoXEvents_OnMouseDownEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnMouseDownDelegate != null) && helper.m_OnMouseDownDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -264,32 +264,32 @@ namespace VelvaRo {
         /// <summary>
         /// Rotate-at handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnRotateAt(_IPhotoXEvents_OnRotateAtEventHandler _IPhotoXEvents_OnRotateAtEvent) {
+        public void add_OnRotateAt(_IPhotoXEvents_OnRotateAtEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnRotateAtDelegate = _IPhotoXEvents_OnRotateAtEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnRotateAtDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching rotate-at handler.
         /// </summary>
-        public void remove_OnRotateAt(_IPhotoXEvents_OnRotateAtEventHandler _IPhotoXEvents_OnRotateAtEvent) {
+        public void remove_OnRotateAt(_IPhotoXEvents_OnRotateAtEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnRotateAtDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnRotateAtDelegate.Equals(_IPhotoXEvents_OnRotateAtEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnRotateAtDelegate != null) && helper.m_OnRotateAtDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -304,32 +304,32 @@ namespace VelvaRo {
         /// <summary>
         /// Stop-playback handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnStopPlayback(_IPhotoXEvents_OnStopPlaybackEventHandler _IPhotoXEvents_OnStopPlaybackEvent) {
+        public void add_OnStopPlayback(_IPhotoXEvents_OnStopPlaybackEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnStopPlaybackDelegate = _IPhotoXEvents_OnStopPlaybackEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnStopPlaybackDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching stop-playback handler.
         /// </summary>
-        public void remove_OnStopPlayback(_IPhotoXEvents_OnStopPlaybackEventHandler _IPhotoXEvents_OnStopPlaybackEvent) {
+        public void remove_OnStopPlayback(_IPhotoXEvents_OnStopPlaybackEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnStopPlaybackDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnStopPlaybackDelegate.Equals(_IPhotoXEvents_OnStopPlaybackEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnStopPlaybackDelegate != null) && helper.m_OnStopPlaybackDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -344,32 +344,32 @@ namespace VelvaRo {
         /// <summary>
         /// Close-scroll-window handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnHitCloseScrollWindow(_IPhotoXEvents_OnHitCloseScrollWindowEventHandler _IPhotoXEvents_OnHitCloseScrollWindowEvent) {
+        public void add_OnHitCloseScrollWindow(_IPhotoXEvents_OnHitCloseScrollWindowEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnHitCloseScrollWindowDelegate = _IPhotoXEvents_OnHitCloseScrollWindowEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnHitCloseScrollWindowDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching close-scroll-window handler.
         /// </summary>
-        public void remove_OnHitCloseScrollWindow(_IPhotoXEvents_OnHitCloseScrollWindowEventHandler _IPhotoXEvents_OnHitCloseScrollWindowEvent) {
+        public void remove_OnHitCloseScrollWindow(_IPhotoXEvents_OnHitCloseScrollWindowEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnHitCloseScrollWindowDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnHitCloseScrollWindowDelegate.Equals(_IPhotoXEvents_OnHitCloseScrollWindowEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnHitCloseScrollWindowDelegate != null) && helper.m_OnHitCloseScrollWindowDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -384,32 +384,32 @@ namespace VelvaRo {
         /// <summary>
         /// Cancel-rotate handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnHitCancelRotate(_IPhotoXEvents_OnHitCancelRotateEventHandler _IPhotoXEvents_OnHitCancelRotateEvent) {
+        public void add_OnHitCancelRotate(_IPhotoXEvents_OnHitCancelRotateEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnHitCancelRotateDelegate = _IPhotoXEvents_OnHitCancelRotateEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnHitCancelRotateDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching cancel-rotate handler.
         /// </summary>
-        public void remove_OnHitCancelRotate(_IPhotoXEvents_OnHitCancelRotateEventHandler _IPhotoXEvents_OnHitCancelRotateEvent) {
+        public void remove_OnHitCancelRotate(_IPhotoXEvents_OnHitCancelRotateEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnHitCancelRotateDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnHitCancelRotateDelegate.Equals(_IPhotoXEvents_OnHitCancelRotateEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnHitCancelRotateDelegate != null) && helper.m_OnHitCancelRotateDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -424,32 +424,32 @@ namespace VelvaRo {
         /// <summary>
         /// Apply-rotate handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnHitApplyRotate(_IPhotoXEvents_OnHitApplyRotateEventHandler _IPhotoXEvents_OnHitApplyRotateEvent) {
+        public void add_OnHitApplyRotate(_IPhotoXEvents_OnHitApplyRotateEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnHitApplyRotateDelegate = _IPhotoXEvents_OnHitApplyRotateEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnHitApplyRotateDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching apply-rotate handler.
         /// </summary>
-        public void remove_OnHitApplyRotate(_IPhotoXEvents_OnHitApplyRotateEventHandler _IPhotoXEvents_OnHitApplyRotateEvent) {
+        public void remove_OnHitApplyRotate(_IPhotoXEvents_OnHitApplyRotateEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnHitApplyRotateDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnHitApplyRotateDelegate.Equals(_IPhotoXEvents_OnHitApplyRotateEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnHitApplyRotateDelegate != null) && helper.m_OnHitApplyRotateDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -464,32 +464,32 @@ namespace VelvaRo {
         /// <summary>
         /// Track-point mouse-up handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnTrackPointMouseUp(_IPhotoXEvents_OnTrackPointMouseUpEventHandler _IPhotoXEvents_OnTrackPointMouseUpEvent) {
+        public void add_OnTrackPointMouseUp(_IPhotoXEvents_OnTrackPointMouseUpEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnTrackPointMouseUpDelegate = _IPhotoXEvents_OnTrackPointMouseUpEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnTrackPointMouseUpDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching track-point mouse-up handler.
         /// </summary>
-        public void remove_OnTrackPointMouseUp(_IPhotoXEvents_OnTrackPointMouseUpEventHandler _IPhotoXEvents_OnTrackPointMouseUpEvent) {
+        public void remove_OnTrackPointMouseUp(_IPhotoXEvents_OnTrackPointMouseUpEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnTrackPointMouseUpDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnTrackPointMouseUpDelegate.Equals(_IPhotoXEvents_OnTrackPointMouseUpEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnTrackPointMouseUpDelegate != null) && helper.m_OnTrackPointMouseUpDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -504,32 +504,32 @@ namespace VelvaRo {
         /// <summary>
         /// Track-point mouse-move handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnTrackPointMouseMove(_IPhotoXEvents_OnTrackPointMouseMoveEventHandler _IPhotoXEvents_OnTrackPointMouseMoveEvent) {
+        public void add_OnTrackPointMouseMove(_IPhotoXEvents_OnTrackPointMouseMoveEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnTrackPointMouseMoveDelegate = _IPhotoXEvents_OnTrackPointMouseMoveEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnTrackPointMouseMoveDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching track-point mouse-move handler.
         /// </summary>
-        public void remove_OnTrackPointMouseMove(_IPhotoXEvents_OnTrackPointMouseMoveEventHandler _IPhotoXEvents_OnTrackPointMouseMoveEvent) {
+        public void remove_OnTrackPointMouseMove(_IPhotoXEvents_OnTrackPointMouseMoveEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnTrackPointMouseMoveDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnTrackPointMouseMoveDelegate.Equals(_IPhotoXEvents_OnTrackPointMouseMoveEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnTrackPointMouseMoveDelegate != null) && helper.m_OnTrackPointMouseMoveDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -544,32 +544,32 @@ namespace VelvaRo {
         /// <summary>
         /// Track-point mouse-down handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnTrackPointMouseDown(_IPhotoXEvents_OnTrackPointMouseDownEventHandler _IPhotoXEvents_OnTrackPointMouseDownEvent) {
+        public void add_OnTrackPointMouseDown(_IPhotoXEvents_OnTrackPointMouseDownEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnTrackPointMouseDownDelegate = _IPhotoXEvents_OnTrackPointMouseDownEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnTrackPointMouseDownDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching track-point mouse-down handler.
         /// </summary>
-        public void remove_OnTrackPointMouseDown(_IPhotoXEvents_OnTrackPointMouseDownEventHandler _IPhotoXEvents_OnTrackPointMouseDownEvent) {
+        public void remove_OnTrackPointMouseDown(_IPhotoXEvents_OnTrackPointMouseDownEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnTrackPointMouseDownDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnTrackPointMouseDownDelegate.Equals(_IPhotoXEvents_OnTrackPointMouseDownEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnTrackPointMouseDownDelegate != null) && helper.m_OnTrackPointMouseDownDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -584,32 +584,32 @@ namespace VelvaRo {
         /// <summary>
         /// Drop-file handlers are advised one sink per handler.
         /// </summary>
-        public void add_OnDropFile(_IPhotoXEvents_OnDropFileEventHandler _IPhotoXEvents_OnDropFileEvent) {
+        public void add_OnDropFile(_IPhotoXEvents_OnDropFileEventHandler handler) {
             int cookie;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 if (this.m_ConnectionPoint == null) this.Init();
-                _IPhotoXEvents_SinkHelper = new _IPhotoXEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(_IPhotoXEvents_SinkHelper, out cookie);
-                _IPhotoXEvents_SinkHelper.m_dwCookie = cookie;
-                _IPhotoXEvents_SinkHelper.m_OnDropFileDelegate = _IPhotoXEvents_OnDropFileEvent;
-                this.m_aEventSinkHelpers.Add(_IPhotoXEvents_SinkHelper);
+                helper = new _IPhotoXEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnDropFileDelegate = handler;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
         /// <summary>
         /// Detaches one matching drop-file handler.
         /// </summary>
-        public void remove_OnDropFile(_IPhotoXEvents_OnDropFileEventHandler _IPhotoXEvents_OnDropFileEvent) {
+        public void remove_OnDropFile(_IPhotoXEvents_OnDropFileEventHandler handler) {
             int i;
-            _IPhotoXEvents_SinkHelper _IPhotoXEvents_SinkHelper;
+            _IPhotoXEvents_SinkHelper helper;
             lock(this) {
                 i = 0;
                 for (; this.m_aEventSinkHelpers != null && i < this.m_aEventSinkHelpers.Count; i++) {
-                    _IPhotoXEvents_SinkHelper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                    if ((_IPhotoXEvents_SinkHelper.m_OnDropFileDelegate != null) && _IPhotoXEvents_SinkHelper.m_OnDropFileDelegate.Equals(_IPhotoXEvents_OnDropFileEvent)) {
+                    helper = (_IPhotoXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                    if ((helper.m_OnDropFileDelegate != null) && helper.m_OnDropFileDelegate.Equals(handler)) {
                         this.m_aEventSinkHelpers.RemoveAt(i);
-                        this.m_ConnectionPoint.Unadvise(_IPhotoXEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         if (this.m_aEventSinkHelpers.Count == 0) {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
