@@ -20,9 +20,9 @@ namespace Stubs
 	{
 		const int FrameRate = 10;
 		const int SpellMs = 4000;
-		static readonly int[,] m_sizes = { { 160, 120 }, { 320, 240 }, { 640, 480 } };
-		static readonly string[] m_profileNames = { "Video for modems (56 Kbps)", "Video for LAN (256 Kbps)", "Video for broadband (768 Kbps)" };
-		static readonly int[,] m_profiles = { { 160, 120, 1, 8000 }, { 320, 240, 1, 22050 }, { 640, 480, 2, 44100 } };
+		static readonly int[,] s_sizes = { { 160, 120 }, { 320, 240 }, { 640, 480 } };
+		static readonly string[] s_profileNames = { "Video for modems (56 Kbps)", "Video for LAN (256 Kbps)", "Video for broadband (768 Kbps)" };
+		static readonly int[,] s_profiles = { { 160, 120, 1, 8000 }, { 320, 240, 1, 22050 }, { 640, 480, 2, 44100 } };
 
 		ConnectionPoint m_cp = new ConnectionPoint( typeof(BrivaTo._IVideoCaptureEvents) );
 		System.Windows.Forms.Timer m_frameTimer = new System.Windows.Forms.Timer();
@@ -334,18 +334,18 @@ namespace Stubs
 
 		public string GetCaptureDriverNameByIndex( int Index ) { return "Test Scene Camera"; }
 		public string GetCaptureDriverVersionByIndex( int Index ) { return "1.0"; }
-		public int GetVideoWidth( int Index ) { return m_sizes[Index, 0]; }
-		public int GetVideoHeight( int Index ) { return m_sizes[Index, 1]; }
-		public string GetProfileName( int Index ) { return m_profileNames[Index]; }
+		public int GetVideoWidth( int Index ) { return s_sizes[Index, 0]; }
+		public int GetVideoHeight( int Index ) { return s_sizes[Index, 1]; }
+		public string GetProfileName( int Index ) { return s_profileNames[Index]; }
 		public Array GetCurFrame() { throw new NotSupportedException(); }
 
 		public int CaptureDriverCount { get { return 1; } }
 		public int CaptureDriverIndex { get { return m_captureDriverIndex; } set { m_captureDriverIndex = value; } }
 		public string CaptureDriverName { get { return GetCaptureDriverNameByIndex( m_captureDriverIndex ); } }
 		public string CaptureDriverVersion { get { return GetCaptureDriverVersionByIndex( m_captureDriverIndex ); } }
-		public int VideoSizeCount { get { return m_sizes.GetLength( 0 ); } }
-		public int VideoWidth { get { return m_sizes[m_videoSizeIndex, 0]; } }
-		public int VideoHeight { get { return m_sizes[m_videoSizeIndex, 1]; } }
+		public int VideoSizeCount { get { return s_sizes.GetLength( 0 ); } }
+		public int VideoWidth { get { return s_sizes[m_videoSizeIndex, 0]; } }
+		public int VideoHeight { get { return s_sizes[m_videoSizeIndex, 1]; } }
 		public int VideoSizeIndex
 		{
 			get { return m_videoSizeIndex; }
@@ -390,7 +390,7 @@ namespace Stubs
 				Invalidate();
 			}
 		}
-		public int ProfileCount { get { return m_profileNames.Length; } }
+		public int ProfileCount { get { return s_profileNames.Length; } }
 		public int ProfileIndex
 		{
 			get { return m_profileIndex; }
@@ -400,12 +400,12 @@ namespace Stubs
 					m_profileIndex = value;
 			}
 		}
-		public string ProfileName { get { return m_profileNames[m_profileIndex]; } }
-		public int ProfileVideoWidth { get { return m_profiles[m_profileIndex, 0]; } }
-		public int ProfileVideoHeight { get { return m_profiles[m_profileIndex, 1]; } }
+		public string ProfileName { get { return s_profileNames[m_profileIndex]; } }
+		public int ProfileVideoWidth { get { return s_profiles[m_profileIndex, 0]; } }
+		public int ProfileVideoHeight { get { return s_profiles[m_profileIndex, 1]; } }
 		public double ProfileVideoFrameRate { get { return FrameRate; } }
-		public int ProfileAudioChannels { get { return m_profiles[m_profileIndex, 2]; } }
-		public int ProfileAudioSamplePerSec { get { return m_profiles[m_profileIndex, 3]; } }
+		public int ProfileAudioChannels { get { return s_profiles[m_profileIndex, 2]; } }
+		public int ProfileAudioSamplePerSec { get { return s_profiles[m_profileIndex, 3]; } }
 		public double AverageFrameRate { get { throw new NotSupportedException(); } }
 		public bool BroadcastIsRun { get { return m_listener != null; } }
 		public string HostAddress { get { return "127.0.0.1"; } }
