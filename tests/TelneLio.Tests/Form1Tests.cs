@@ -194,9 +194,10 @@ namespace TelneLio.Tests
 			for( int i = 0; i < 100; i++ )
 			{
 				Label label = Field<Label>( "lblMotionDetection" );
+				bool wasVisible = label.Visible;
 				int before = Files( "*" ).Length;
 				Pump( 100 );
-				if( !label.Visible && !Field<Label>( "lblMotionDetection" ).Visible )
+				if( !wasVisible && !label.Visible )
 				{
 					still = true;
 					Assert.Equal( before, Files( "*" ).Length );
