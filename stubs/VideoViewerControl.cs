@@ -151,15 +151,15 @@ namespace Stubs
 		}
 
 		/// <summary>Cuts the file into its JPEG images; throws FormatException where it holds anything else.</summary>
-		private static ArrayList SplitFrames( byte[] d )
+		private static ArrayList SplitFrames( byte[] data )
 		{
 			ArrayList frames = new ArrayList();
 			int start = 0;
-			while( start < d.Length )
+			while( start < data.Length )
 			{
-				int end = FrameEnd( d, start );
+				int end = FrameEnd( data, start );
 				byte[] frame = new byte[end - start];
-				Array.Copy( d, start, frame, 0, frame.Length );
+				Array.Copy( data, start, frame, 0, frame.Length );
 				frames.Add( frame );
 				start = end;
 			}
@@ -169,14 +169,14 @@ namespace Stubs
 		}
 
 		/// <summary>The index just past the end-of-image marker of the JPEG image that begins at i.</summary>
-		private static int FrameEnd( byte[] d, int i )
+		private static int FrameEnd( byte[] data, int i )
 		{
-			if( i + 1 >= d.Length || d[i] != 0xFF || d[i+1] != 0xD8 )
+			if( i + 1 >= data.Length || data[i] != 0xFF || data[i+1] != 0xD8 )
 				throw new FormatException();
 			i += 2;
-			while( i + 1 < d.Length && d[i] == 0xFF )
+			while( i + 1 < data.Length && data[i] == 0xFF )
 			{
-				byte marker = d[i+1];
+				byte marker = data[i+1];
 				if( marker == 0xD9 )
 					return i + 2;
 				if( marker == 0xFF )
@@ -184,11 +184,11 @@ namespace Stubs
 					i++;
 					continue;
 				}
-				if( i + 3 >= d.Length )
+				if( i + 3 >= data.Length )
 					break;
-				i += 2 + ( ( d[i+2] << 8 ) | d[i+3] );
+				i += 2 + ( ( data[i+2] << 8 ) | data[i+3] );
 				if( marker == 0xDA )
-					while( i + 1 < d.Length && !( d[i] == 0xFF && d[i+1] != 0 && ( d[i+1] < 0xD0 || d[i+1] > 0xD7 ) ) )
+					while( i + 1 < data.Length && !( data[i] == 0xFF && data[i+1] != 0 && ( data[i+1] < 0xD0 || data[i+1] > 0xD7 ) ) )
 						i++;
 			}
 			throw new FormatException();
